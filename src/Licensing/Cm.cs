@@ -473,5 +473,43 @@ namespace WinSrvClient.ServiceReference
         }
     }
 
+    [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThrough]
+    [MessageContract(IsWrapped = true, WrapperName = "RegistrationResponse", WrapperNamespace = "BKReg")]
+    public partial class RegistrationResponse
+    {
+        [MessageBodyMember(Namespace = "", Order = 0)]
+        public string response;
+
+        public RegistrationResponse()
+        {
+        }
+
+        public RegistrationResponse(string response)
+        {
+            this.response = response;
+        }
+    }
+
+    [EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThrough]
+    [MessageContract(IsWrapped = true, WrapperName = "CheckLicenseResponse", WrapperNamespace = "BKReg")]
+    public partial class CheckLicenseResponse
+    {
+        [MessageBodyMember(Namespace = "", Order = 0)]
+        public string response;
+
+        public CheckLicenseResponse()
+        {
+        }
+
+        public CheckLicenseResponse(string response)
+        {
+            this.response = response;
+        }
+    }
+
 
 }
