@@ -30,7 +30,7 @@ namespace Licensing
             try
             {
                 string drive = ResourceStrings.ReadString(2279);
-                ManagementObject disk = new ManagementObject(ResourceStrings.ReadString(2282) + drive + ResourceStrings.ReadString(2339));
+                using ManagementObject disk = new ManagementObject(ResourceStrings.ReadString(2282) + drive + ResourceStrings.ReadString(2339));
                 disk.Get();
 
                 return disk[ResourceStrings.ReadString(2344)].ToString();
@@ -49,8 +49,8 @@ namespace Licensing
             {
                 string serial = string.Empty;
 
-                ManagementObjectSearcher searcher = new ManagementObjectSearcher(ResourceStrings.ReadString(2411));
-                var results = searcher.Get();
+                using ManagementObjectSearcher searcher = new ManagementObjectSearcher(ResourceStrings.ReadString(2411));
+                using var results = searcher.Get();
                 foreach (ManagementObject item in results)
                 {
                     serial = item[ResourceStrings.ReadString(2482)].ToString();
@@ -71,8 +71,8 @@ namespace Licensing
         {
             try
             {
-                FileStream stream = new FileStream(ResourceStrings.ReadString(2537), FileMode.Append, FileAccess.Write);
-                StreamWriter writer = new StreamWriter(stream);
+                using FileStream stream = new FileStream(ResourceStrings.ReadString(2537), FileMode.Append, FileAccess.Write);
+                using StreamWriter writer = new StreamWriter(stream);
                 writer.WriteLine(DateTime.Now.ToString() + ResourceStrings.ReadString(86) + text);
                 writer.Close();
                 stream.Close();
@@ -89,14 +89,16 @@ namespace Licensing
             try
             {
                 using(ManagementObjectSearcher firstSearcher = new ManagementObjectSearcher(ResourceStrings.ReadString(2572)))
-                    foreach( ManagementObject item in firstSearcher.Get() )
+                using(ManagementObjectCollection firstResults = firstSearcher.Get())
+                    foreach( ManagementObject item in firstResults )
                     {
                         firstValue = item[ResourceStrings.ReadString(2641)]?.ToString();
                         secondValue = item[ResourceStrings.ReadString(2652)]?.ToString();
                     }
                     
                 using(ManagementObjectSearcher secondSearcher = new ManagementObjectSearcher(ResourceStrings.ReadString(2669)))
-                    foreach (ManagementObject item in secondSearcher.Get())
+                using(ManagementObjectCollection secondResults = secondSearcher.Get())
+                    foreach (ManagementObject item in secondResults)
                     {
                         thirdValue = item[ResourceStrings.ReadString(2740)]?.ToString();
                     }
