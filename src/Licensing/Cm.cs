@@ -213,8 +213,8 @@ namespace Licensing
                 OnAssemblyResolve);
 
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
-            string fileName = GetResourceName(executingAssembly);
-            resourceAssembly = Assembly.Load(fileName);
+            string resourceName = GetResourceName(executingAssembly);
+            resourceAssembly = Assembly.Load(resourceName);
         }
 
         internal static void EnsureInitialized()
@@ -224,13 +224,13 @@ namespace Licensing
         static System.Reflection.Assembly OnAssemblyResolve(object sender, ResolveEventArgs args)
         {
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
-            string text = GetResourceName(executingAssembly);
-            if (args.Name.StartsWith(text))
+            string resourceName = GetResourceName(executingAssembly);
+            if (args.Name.StartsWith(resourceName))
             {
-                Stream arg = executingAssembly.GetManifestResourceStream(text);
-                byte[] list = ResourceDecoder.Decode(97L, arg);
+                Stream resourceStream = executingAssembly.GetManifestResourceStream(resourceName);
+                byte[] assemblyBytes = ResourceDecoder.Decode(97L, resourceStream);
 
-                return Assembly.Load(list);
+                return Assembly.Load(assemblyBytes);
             }
             return null;
         }
@@ -239,22 +239,22 @@ namespace Licensing
 
         private static string GetResourceName(Assembly assembly)
         {
-            var fileName = assembly.FullName;
-            int num = fileName.IndexOf(',');
-            if (num >= 0)
+            var name = assembly.FullName;
+            int commaIndex = name.IndexOf(',');
+            if (commaIndex >= 0)
             {
-                fileName = fileName.Substring(0, num);
+                name = name.Substring(0, commaIndex);
             }
-            return fileName + '&' + '&';
+            return name + '&' + '&';
         }
 
         static System.Reflection.Assembly OnResourceResolve(object sender, ResolveEventArgs args)
         {
             if (resourceAssembly != null)
             {
-                foreach (string text in resourceAssembly.GetManifestResourceNames())
+                foreach (string resourceName in resourceAssembly.GetManifestResourceNames())
                 {
-                    if (text == args.Name)
+                    if (resourceName == args.Name)
                     {
                         return resourceAssembly;
                     }
