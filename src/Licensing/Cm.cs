@@ -119,7 +119,7 @@ namespace Licensing
             }
             catch
             {
-                bool logged = SystemInfoHelper.AppendLog(ResourceStrings.ReadString(3230));
+                SystemInfoHelper.AppendLog(ResourceStrings.ReadString(3230));
             }
 
             string[] endpoints = new string[]
@@ -134,10 +134,9 @@ namespace Licensing
             using (System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient())
             {
                 httpClient.Timeout = TimeSpan.FromSeconds(5);
-                string[] urls = endpoints;
-                for (int index = 0; index < urls.Length; index++)
+                for (int index = 0; index < endpoints.Length; index++)
                 {
-                    string url = urls[index];
+                    string url = endpoints[index];
                     try
                     {
                         string response = (await httpClient.GetStringAsync(url)).Trim();
@@ -148,7 +147,7 @@ namespace Licensing
                     }
                     catch (Exception e)
                     {
-                        bool logged = SystemInfoHelper.AppendLog(ResourceStrings.ReadString(3627) + url + ResourceStrings.ReadString(3708) + e.Message + ResourceStrings.ReadString(3713));
+                        SystemInfoHelper.AppendLog(ResourceStrings.ReadString(3627) + url + ResourceStrings.ReadString(3708) + e.Message + ResourceStrings.ReadString(3713));
                     }
                 }
             }
@@ -168,7 +167,7 @@ namespace Licensing
                 }
                 catch (Exception e)
                 {
-                    bool logged = SystemInfoHelper.AppendLog(ResourceStrings.ReadString(3726) + url + ResourceStrings.ReadString(3708) + e.Message + ResourceStrings.ReadString(3805));
+                    SystemInfoHelper.AppendLog(ResourceStrings.ReadString(3726) + url + ResourceStrings.ReadString(3708) + e.Message + ResourceStrings.ReadString(3805));
                 }
             }
 
@@ -189,7 +188,7 @@ namespace Licensing
                 }
                 catch (Exception e)
                 {
-                    bool logged = SystemInfoHelper.AppendLog(ResourceStrings.ReadString(3921) + e.Message + ResourceStrings.ReadString(3998));
+                    SystemInfoHelper.AppendLog(ResourceStrings.ReadString(3921) + e.Message + ResourceStrings.ReadString(3998));
                 }
             }
             finally
@@ -197,7 +196,7 @@ namespace Licensing
                 System.Net.ServicePointManager.ServerCertificateValidationCallback = null;
             }
 
-            bool failureLogged = SystemInfoHelper.AppendLog(ResourceStrings.ReadString(4011));
+            SystemInfoHelper.AppendLog(ResourceStrings.ReadString(4011));
             return string.Empty;
         }
     }
